@@ -1,9 +1,5 @@
 namespace WebAppService.webSrv {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://tempuri.org/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private test11CompletedEventHandler test11CompletedHandler;
         
@@ -34,16 +30,6 @@ namespace WebAppService.webSrv {
                 original = current;
                 T combined = (T)(object)System.Delegate.Combine((System.Delegate)(object)original, (System.Delegate)(object)value);
                 current = System.Threading.Interlocked.CompareExchange<T>(ref field, combined, original);
-            } while ((object)current != (object)original);
-        }
-        
-        private static void RemoveHandler<T>(ref T field, T value) where T : class {
-            T current = field;
-            T original;
-            do {
-                original = current;
-                T reduced = (T)(object)System.Delegate.Remove((System.Delegate)(object)original, (System.Delegate)(object)value);
-                current = System.Threading.Interlocked.CompareExchange<T>(ref field, reduced, original);
             } while ((object)current != (object)original);
         }
         

@@ -6,6 +6,48 @@ namespace WebAppService.webSrv {
 
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private CheckvalidityForTDCompletedEventHandler checkvalidityForTDHandler;
+        
+        private CheckvalidityCompletedEventHandler checkvalidityHandler;
+        
+        private CheckSrvCompletedEventHandler checkSrvHandler;
+        
+        private CheckSrvGenCompletedEventHandler checkSrvGenHandler;
+        
+        private GetPayDetailCompletedEventHandler getPayDetailHandler;
+        
+        private GetPayDetailWebCompletedEventHandler getPayDetailWebHandler;
+        
+        private GetSigCompletedEventHandler getSigHandler;
+        
+        private GetSigFromByteCompletedEventHandler getSigFromByteHandler;
+        
+        private GetCusIDCompletedEventHandler getCusIDHandler;
+        
+        private ActivateFinSysLicCompletedEventHandler activateFinSysLicHandler;
+        
+        private CheckFinSysDSCStatusCompletedEventHandler checkFinSysDSCStatusHandler;
+        
+        private CheckFinSysLicCompletedEventHandler checkFinSysLicHandler;
+        
+        private GetServerCompletedEventHandler getServerHandler;
+        
+        private SendAllMailCompletedEventHandler sendAllMailHandler;
+        
+        private SendAllMail_WithTableCompletedEventHandler sendAllMailWithTableHandler;
+        
+        private AddAllMailsCompletedEventHandler addAllMailsHandler;
+        
+        private getClientCompletedEventHandler getClientHandler;
+        
+        private InsertbVATFeedBackCompletedEventHandler insertbVATFeedBackHandler;
+        
+        private InsertDemoFeedbackCompletedEventHandler insertDemoFeedbackCompletedHandler;
+        
+        private getBalanceSMSCompletedEventHandler getBalanceSmsCompletedHandler;
+        
+        private newgetBalanceSMSCompletedEventHandler newGetBalanceSmsCompletedHandler;
+        
         /// <remarks/>
         public event CheckvalidityForTDCompletedEventHandler CheckvalidityForTDCompleted {
             // Every accessor below goes through AddHandler or RemoveHandler, so a subscribe or

@@ -2,11 +2,29 @@ namespace WebAppService.webSrv {
     
     
     /// <remarks/>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://tempuri.org/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private SendBulkSMSWithoutDeleteCompletedEventHandler sendBulkSmsWithoutDeleteCompletedHandler;
+        
+        private SendBulkSMSWithoutDeletenewCompletedEventHandler sendBulkSmsWithoutDeleteNewCompletedHandler;
+        
+        private ActivateSenderIDCompletedEventHandler activateSenderIdCompletedHandler;
+        
+        private SendBulkSMSCompletedEventHandler sendBulkSmsCompletedHandler;
+        
+        private SendPendingSMSNewCompletedEventHandler sendPendingSmsNewCompletedHandler;
+        
+        private SendPendingSMSCompletedEventHandler sendPendingSmsCompletedHandler;
+        
+        private GetPendingSMSCompletedEventHandler getPendingSmsCompletedHandler;
+        
+        private newGetPendingSMSCompletedEventHandler newGetPendingSmsCompletedHandler;
+        
+        private UpdateSMSCreditCompletedEventHandler updateSmsCreditCompletedHandler;
+        
+        private IsValidUserCompletedEventHandler isValidUserCompletedHandler;
+        
+        private IsValidUserDVATCompletedEventHandler isValidUserDVATCompletedHandler;
         
         /// <remarks/>
         public event SendBulkSMSWithoutDeleteCompletedEventHandler SendBulkSMSWithoutDeleteCompleted {
@@ -143,6 +161,30 @@ namespace WebAppService.webSrv {
                         AdminUserName,
                         AdminPassword,
                         Place}, this.newIsValidUserCompletedCallback, userState);
+        }
+        
+        private void OnNewIsValidUserCompleted(object arg) {
+            if ((this.NewIsValidUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.NewIsValidUserCompleted(this, new NewIsValidUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// True for a service on this machine at a port of 1024 or more, such as a development
+        /// server; the constructor then lets the call use the default credentials.
+        /// </summary>
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
 }
