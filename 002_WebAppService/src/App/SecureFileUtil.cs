@@ -170,7 +170,7 @@ catch (Exception){}
 
 return "";
 }
-public static string EncryptString(string text, string password)
+public static string DecryptString(string text, string password)
 {
 RijndaelManaged cipher = InstanceHolder613.Invoke();
 MD5CryptoServiceProvider md5 = InstanceHolder563.Invoke();
@@ -191,7 +191,7 @@ catch(Exception) { }
 
 return result;
 }
-public static string DecryptString(string text, string password)
+public static string EncryptString(string text, string password)
 {
 RijndaelManaged cipher = InstanceHolder613.Invoke();
 MD5CryptoServiceProvider md5 = InstanceHolder563.Invoke();
