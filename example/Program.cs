@@ -7,7 +7,7 @@ static class Program
 {
     static void Main(string[] args)
     {
-        if (args.Length < 11)
+        if (args.Length < 11 || Array.IndexOf(args, "") >= 0)
         {
             Console.WriteLine("usage: Example CDKEY1 CDKEY2 CDKEY3 REGID ACT1 ACT2 ACT3 COMPANYID USER PASSWORD PLACE");
             return;

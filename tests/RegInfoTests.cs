@@ -12,9 +12,10 @@ public class LicenseValidatorTests
     public void GetHScrambleRefusesAWrongActivationKeyAndWritesNoLicence()
     {
         var validator = new LicenseValidator();
+        string[] before = Directory.GetFiles(Application.StartupPath);
         Assert.False(validator.getHScramble("ABC12", "34DEF", "5G6H7", "1234567890123456789012", "WRONG1", "WRONG2", "WRONG3", true));
         Assert.False(validator.getHScramble("ABC12", "34DEF", "5G6H7", "1234567890123456789012", "WRONG1", "WRONG2", "WRONG3", false));
-        Assert.False(File.Exists(Path.Combine(Application.StartupPath, "eLicBrasatia.ini")));
+        Assert.Equal(before, Directory.GetFiles(Application.StartupPath));
     }
 }
 
