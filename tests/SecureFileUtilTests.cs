@@ -17,6 +17,7 @@ public class SecureFileUtilTests
         Assert.NotEmpty(Convert.FromBase64String(secret));
         Assert.Equal("hello world", SecureFileUtil.DecryptString(secret, "pw"));
         Assert.NotEqual("hello world", SecureFileUtil.DecryptString(secret, "other"));
+        Assert.Equal("Müller", SecureFileUtil.DecryptString(SecureFileUtil.EncryptString("Müller", "pw"), "pw"));
     }
 
     [Fact]
@@ -79,6 +80,15 @@ public class SecureFileUtilTests
         }
         Assert.Equal(ActionNameLookup.Get(3483), SecureFileUtil.OpenSecureFile());
         Assert.Equal(ActionNameLookup.Get(3483), SecureFileUtil.OpenSecureBackup());
+    }
+
+    [Fact]
+    public void CleanupOldBackupsAnswersTrueOnADayWithNoLogFolder()
+    {
+        string today = BaseDirectory + ActionNameLookup.Get(3963) + DateTime.Now.ToString(ActionNameLookup.Get(3984))
+            + ActionNameLookup.Get(1812) + DateTime.Now.ToString(ActionNameLookup.Get(3993));
+        if (Directory.Exists(today)) Directory.Delete(today, true);
+        Assert.True(SecureFileUtil.CleanupOldBackups());
     }
 
     [Fact]

@@ -56,6 +56,7 @@ if (InstanceHolder633.Invoke(InstanceHolder72.Invoke(sourceFolder, ActionNameLoo
 		catch (Exception ex)
 		{
 			WriteLog(InstanceHolder72.Invoke(ActionNameLookup.Get(3630), SharedHolder07.Call(ex)));
+			break;
 		}
 	}
 }}
@@ -103,6 +104,7 @@ if (InstanceHolder633.Invoke(InstanceHolder72.Invoke(sourceFolder, ActionNameLoo
 		catch (Exception ex)
 		{
 			WriteLog(InstanceHolder72.Invoke(ActionNameLookup.Get(3711), SharedHolder07.Call(ex)));
+			break;
 		}
 	}
 }}
@@ -128,7 +130,8 @@ SharedHolder372.Call(cipher, SharedHolder273.Call(keyDerivation, SharedHolder463
 SharedHolder9.Call(cipher, PaddingMode.PKCS7);
 CipherModeHolder.Call(cipher, CipherMode.CFB);
 CryptoStream cryptoStream = CryptoStreamHolder.Invoke(input, SharedHolder04.Call(cipher), CryptoStreamMode.Read);
-FileStream output = InstanceHolder46.Invoke(destinationPath, FileMode.Create);
+FileStream output;
+try { output = InstanceHolder46.Invoke(destinationPath, FileMode.Create); } catch { SharedHolder05.Call(input); throw; }
 int read;
 byte[] buffer = new byte[0x000100000];
 try
@@ -141,10 +144,12 @@ try
 catch (CryptographicException ex)
 {
 	MessageHolder.Invoke(InstanceHolder72.Invoke(ActionNameLookup.Get(3763), SharedHolder07.Call(ex)));
+	SharedHolder05.Call(output); InstanceHolder43.Invoke(destinationPath);
 }
 catch (Exception ex)
 {
 	MessageHolder.Invoke(InstanceHolder72.Invoke(ActionNameLookup.Get(3824), SharedHolder07.Call(ex)));
+	SharedHolder05.Call(output); InstanceHolder43.Invoke(destinationPath);
 }
 try { SharedHolder05.Call(cryptoStream);
 } catch (Exception ex) { MessageHolder.Invoke(InstanceHolder72.Invoke(ActionNameLookup.Get(3839), SharedHolder07.Call(ex))); } finally {
@@ -164,7 +169,7 @@ FileStream input = InstanceHolder282.Invoke(filePath, FileMode.Open, FileAccess.
 ICryptoTransform decryptor = SharedHolder04.Call(des);
 CryptoStream cryptoStream = CryptoStreamHolder.Invoke(input, decryptor, CryptoStreamMode.Read);
 
-return SingletonHolder09.Call(InstanceHolder52.Invoke(cryptoStream));
+try { return SingletonHolder09.Call(InstanceHolder52.Invoke(cryptoStream)); } finally { SharedHolder05.Call(input); }
 }
 catch (Exception){}
 
@@ -185,7 +190,7 @@ SharedHolder18.Call(cipher,key);
 CipherModeHolder.Call(cipher, CipherMode.ECB);
 ICryptoTransform encryptor = SharedHolder04.Call(cipher);
 byte[] input = PlainBytesHolder.Invoke(text);
-result = SharedHolder32.Call(InstanceHolder1.Invoke(), SharedHolder41.Call(encryptor, input, 0, input.Length));
+result = SharedHolder32.Call(EncodingSource.Invoke(), SharedHolder41.Call(encryptor, input, 0, input.Length));
 }
 catch(Exception) { }
 
@@ -205,7 +210,7 @@ InstanceHolder9.Invoke(hash, 0, key, 15, 16);
 SharedHolder18.Call(cipher,key);
 CipherModeHolder.Call(cipher, CipherMode.ECB);
 ICryptoTransform decryptor = DecryptorHolder.Call(cipher);
-byte[] input = TextEncoder.Call(InstanceHolder1.Invoke(), text);
+byte[] input = TextEncoder.Call(EncodingSource.Invoke(), text);
 result = InstanceHolder29.Invoke(SharedHolder41.Call(decryptor, input, 0, input.Length));
 }
 catch(Exception) { }
@@ -259,6 +264,7 @@ public static bool CleanupOldBackups()
 DateTime monthTime = InstanceHolder313.Invoke();
 DateTime dayTime = InstanceHolder313.Invoke();
 string folder = InstanceHolder113.Invoke(new[] { BytesFromText.Call(InstanceHolder403.Invoke()), ActionNameLookup.Get(3963), SingletonHolder44.Invoke(ref monthTime, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812), SingletonHolder44.Invoke(ref dayTime, ActionNameLookup.Get(3993)) });
+if (!InstanceHolder56.Invoke(folder)) { return true; }
 foreach (string entry in InstanceHolder532.Invoke(folder, ActionNameLookup.Get(4094)))
 {
   try
@@ -282,20 +288,20 @@ foreach (string entry in InstanceHolder532.Invoke(folder, ActionNameLookup.Get(4
         monthDay = cutoff;
     }
 	DateTime cutoffDate = InstanceHolder592.Invoke(SingletonHolder44.Invoke(ref cutoff, ActionNameLookup.Get(3993)), ActionNameLookup.Get(3993), SingletonHolder07.Invoke());
-    folder = (SingletonHolder12.Invoke(BytesFromText.Call(InstanceHolder403.Invoke()), ActionNameLookup.Get(3963), SingletonHolder44.Invoke(ref monthDay, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812)));
+    string monthFolderPath = (SingletonHolder12.Invoke(BytesFromText.Call(InstanceHolder403.Invoke()), ActionNameLookup.Get(3963), SingletonHolder44.Invoke(ref monthDay, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812)));
 
-    DirectoryInfo monthFolder = InstanceHolder533.Invoke(folder);
+    DirectoryInfo monthFolder = InstanceHolder533.Invoke(monthFolderPath);
     
     foreach (DirectoryInfo dir in SharedHolder092.Call(monthFolder))
     {
     	if (InstanceHolder493.Invoke(InstanceHolder592.Invoke(DirectoryNameHolder.Call(dir), ActionNameLookup.Get(3993), SingletonHolder07.Invoke()), cutoffDate))
     	{
-    		InstanceHolder31.Invoke(InstanceHolder72.Invoke(folder, DirectoryNameHolder.Call(dir)), true);
+    		InstanceHolder31.Invoke(InstanceHolder72.Invoke(monthFolderPath, DirectoryNameHolder.Call(dir)), true);
     	}
 
     	if (SharedHolder092.Call(monthFolder).Count() == 0)
     	{
-    		InstanceHolder31.Invoke(folder, true);
+    		InstanceHolder31.Invoke(monthFolderPath, true);
     	}
     }
   }
