@@ -39,6 +39,10 @@ namespace RegInfo
                 result = false;
                 ProjectData.ClearProjectError();
             }
+            finally
+            {
+                HostSystem.Dispose();
+            }
             return result;
         }
         /// <summary>
@@ -149,10 +153,12 @@ namespace RegInfo
                                     try
                                     {
                                         webClient.DownloadFile("http://www.licserver.example/LiveUpdate/CheckNet.xml", Application.StartupPath + "\\Temp\\CheckNet.xml");
+                                        webClient.Dispose();
                                         webClient = null;
                                     }
                                     catch (Exception ex11)
                                     {
+                                        webClient.Dispose();
                                         ProjectData.SetProjectError(ex11);
                                         Exception ex12 = ex11;
                                         ProjectData.ClearProjectError();
@@ -324,10 +330,12 @@ namespace RegInfo
                         // A failed download is swallowed. The check on the file's existence below
                         // decides the result.
                         webClient.DownloadFile("http://www.licserver.example/LiveUpdate/CheckNet.xml", Application.StartupPath + "/Temp/CheckNet.xml");
+                        webClient.Dispose();
                         webClient = null;
                     }
                     catch (Exception ex5)
                     {
+                        webClient.Dispose();
                         ProjectData.SetProjectError(ex5);
                         Exception ex6 = ex5;
                         ProjectData.ClearProjectError();
