@@ -19,6 +19,8 @@ public class LicenseValidatorTests
     }
 }
 
+// Both classes download to Application.StartupPath\Temp\CheckNet.xml, so they take turns.
+[Collection("CheckNet")]
 public class ProxySettingTests : IDisposable
 {
     readonly string folder = Path.Combine(Path.GetTempPath(), "proxy-" + Guid.NewGuid());
@@ -65,6 +67,7 @@ public class ProxySettingTests : IDisposable
     }
 }
 
+[Collection("CheckNet")]
 public class ConnectivityTests
 {
     [Fact]
