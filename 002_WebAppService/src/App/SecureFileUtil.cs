@@ -16,53 +16,53 @@ public static string OpenSecureFile()
 string result = (ActionNameLookup.Get(3483));
 try
 {
-string sourceFolder = (ValueConverter.Call(SharedHolder102.Call(InstanceHolder213.Invoke(), ActionNameLookup.Get(3510))));
+string sourceFolder = (ValueConverter.Call(SettingValueHolder.Call(AppSettingsHolder.Invoke(), ActionNameLookup.Get(3510))));
 
-if (InstanceHolder183.Invoke(SharedHolder472.Call(sourceFolder), ""))
+if (TextEqualsHolder.Invoke(TrimHolder.Call(sourceFolder), ""))
 {
-    sourceFolder = SharedHolder143.Call(InstanceHolder172.Invoke(SharedHolder502.Call(BytesFromText.Call(InstanceHolder403.Invoke()), 0, SharedHolder302.Call(BytesFromText.Call(InstanceHolder403.Invoke())) - 1)));
+    sourceFolder = FullNameHolder.Call(Directory.GetParent(SubstringHolder.Call(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), 0, TextLengthHolder.Call(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke())) - 1)));
 }
 
-if (InstanceHolder633.Invoke(InstanceHolder72.Invoke(sourceFolder, ActionNameLookup.Get(3542))))
+if (File.Exists(String.Concat(sourceFolder, ActionNameLookup.Get(3542))))
 {
-	string tempFolder = UrlBuilder.Invoke(BytesFromText.Call(InstanceHolder403.Invoke()), ActionNameLookup.Get(3525), InstanceHolder142.Invoke().ToString());
-	if (InstanceHolder56.Invoke(tempFolder))
+	string tempFolder = String.Concat(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), ActionNameLookup.Get(3525), Guid.NewGuid().ToString());
+	if (Directory.Exists(tempFolder))
 	{
-		InstanceHolder31.Invoke(tempFolder, true);
+		Directory.Delete(tempFolder, true);
 	}
 	else
 	{
-		SingletonHolder36.Invoke(tempFolder);
+		Directory.CreateDirectory(tempFolder);
 	}
-	InstanceHolder76.Invoke(InstanceHolder72.Invoke(sourceFolder, ActionNameLookup.Get(3542)), InstanceHolder72.Invoke(tempFolder, ActionNameLookup.Get(3567)));
+	File.Copy(String.Concat(sourceFolder, ActionNameLookup.Get(3542)), String.Concat(tempFolder, ActionNameLookup.Get(3567)));
 	try
 	{
-		DecryptFile(InstanceHolder72.Invoke(tempFolder, ActionNameLookup.Get(3567)), InstanceHolder72.Invoke(tempFolder, ActionNameLookup.Get(3584)), ActionNameLookup.Get(875));
+		DecryptFile(String.Concat(tempFolder, ActionNameLookup.Get(3567)), String.Concat(tempFolder, ActionNameLookup.Get(3584)), ActionNameLookup.Get(875));
 	}
 	catch (Exception ex)
 	{
-		WriteLog(InstanceHolder72.Invoke(ActionNameLookup.Get(3603), SharedHolder07.Call(ex)));
+		WriteLog(String.Concat(ActionNameLookup.Get(3603), ExceptionMessageHolder.Call(ex)));
 	}
 
-	if (InstanceHolder633.Invoke(InstanceHolder72.Invoke(tempFolder, ActionNameLookup.Get(3584))))
-		result = SingletonHolder28.Invoke(InstanceHolder72.Invoke(tempFolder, ActionNameLookup.Get(3584)));
+	if (File.Exists(String.Concat(tempFolder, ActionNameLookup.Get(3584))))
+		result = File.ReadAllText(String.Concat(tempFolder, ActionNameLookup.Get(3584)));
 
-	for (; InstanceHolder56.Invoke(tempFolder);)
+	for (; Directory.Exists(tempFolder);)
 	{
 		try
 		{
-			InstanceHolder31.Invoke(tempFolder, true);
+			Directory.Delete(tempFolder, true);
 		}
 		catch (Exception ex)
 		{
-			WriteLog(InstanceHolder72.Invoke(ActionNameLookup.Get(3630), SharedHolder07.Call(ex)));
+			WriteLog(String.Concat(ActionNameLookup.Get(3630), ExceptionMessageHolder.Call(ex)));
 			break;
 		}
 	}
 }}
 catch (Exception ex)
 {
-	WriteLog(InstanceHolder72.Invoke(ActionNameLookup.Get(3659), SharedHolder07.Call(ex)));
+	WriteLog(String.Concat(ActionNameLookup.Get(3659), ExceptionMessageHolder.Call(ex)));
 }
 
 return result;
@@ -72,104 +72,104 @@ public static string OpenSecureBackup()
 string result = (ActionNameLookup.Get(3483));
 try
 {
-string sourceFolder = (ValueConverter.Call(SharedHolder102.Call(InstanceHolder213.Invoke(), ActionNameLookup.Get(3510))));
+string sourceFolder = (ValueConverter.Call(SettingValueHolder.Call(AppSettingsHolder.Invoke(), ActionNameLookup.Get(3510))));
 
-if (InstanceHolder183.Invoke(SharedHolder472.Call(sourceFolder), ""))
+if (TextEqualsHolder.Invoke(TrimHolder.Call(sourceFolder), ""))
 {
-	sourceFolder = SharedHolder143.Call(InstanceHolder172.Invoke(SharedHolder502.Call(BytesFromText.Call(InstanceHolder403.Invoke()), 0, SharedHolder302.Call(BytesFromText.Call(InstanceHolder403.Invoke())) - 1)));
+	sourceFolder = FullNameHolder.Call(Directory.GetParent(SubstringHolder.Call(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), 0, TextLengthHolder.Call(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke())) - 1)));
 }
 
-if (InstanceHolder633.Invoke(InstanceHolder72.Invoke(sourceFolder, ActionNameLookup.Get(3686))))
+if (File.Exists(String.Concat(sourceFolder, ActionNameLookup.Get(3686))))
 {
-	string tempFolder = (UrlBuilder.Invoke(BytesFromText.Call(InstanceHolder403.Invoke()), ActionNameLookup.Get(3525), InstanceHolder142.Invoke().ToString()));
-	if (InstanceHolder56.Invoke(tempFolder))
+	string tempFolder = (String.Concat(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), ActionNameLookup.Get(3525), Guid.NewGuid().ToString()));
+	if (Directory.Exists(tempFolder))
 	{
-		InstanceHolder31.Invoke(tempFolder, true);
+		Directory.Delete(tempFolder, true);
 	}
 	else
 	{
-		SingletonHolder36.Invoke(tempFolder);
+		Directory.CreateDirectory(tempFolder);
 	}
-	InstanceHolder76.Invoke(InstanceHolder72.Invoke(sourceFolder, ActionNameLookup.Get(3686)), InstanceHolder72.Invoke(tempFolder, ActionNameLookup.Get(3567)));
-	DecryptFile(InstanceHolder72.Invoke(tempFolder, ActionNameLookup.Get(3567)), InstanceHolder72.Invoke(tempFolder, ActionNameLookup.Get(3584)), ActionNameLookup.Get(875));
-	if (InstanceHolder633.Invoke(InstanceHolder72.Invoke(tempFolder, ActionNameLookup.Get(3584))))
-		result = SingletonHolder28.Invoke(InstanceHolder72.Invoke(tempFolder, ActionNameLookup.Get(3584)));
+	File.Copy(String.Concat(sourceFolder, ActionNameLookup.Get(3686)), String.Concat(tempFolder, ActionNameLookup.Get(3567)));
+	DecryptFile(String.Concat(tempFolder, ActionNameLookup.Get(3567)), String.Concat(tempFolder, ActionNameLookup.Get(3584)), ActionNameLookup.Get(875));
+	if (File.Exists(String.Concat(tempFolder, ActionNameLookup.Get(3584))))
+		result = File.ReadAllText(String.Concat(tempFolder, ActionNameLookup.Get(3584)));
 
-	for (; InstanceHolder56.Invoke(tempFolder);)
+	for (; Directory.Exists(tempFolder);)
 	{
 		try
 		{
-			InstanceHolder31.Invoke(tempFolder, true);
+			Directory.Delete(tempFolder, true);
 		}
 		catch (Exception ex)
 		{
-			WriteLog(InstanceHolder72.Invoke(ActionNameLookup.Get(3711), SharedHolder07.Call(ex)));
+			WriteLog(String.Concat(ActionNameLookup.Get(3711), ExceptionMessageHolder.Call(ex)));
 			break;
 		}
 	}
 }}
 catch (Exception ex)
 {
-	WriteLog(InstanceHolder72.Invoke(ActionNameLookup.Get(3738), SharedHolder07.Call(ex)));
+	WriteLog(String.Concat(ActionNameLookup.Get(3738), ExceptionMessageHolder.Call(ex)));
 }
 
 return result;
 }
 static void DecryptFile(string sourcePath, string destinationPath, string password)
   {
-byte[] passwordBytes = TextEncoder.Call(EncodingSource.Invoke(), password);
+byte[] passwordBytes = TextEncoder.Call(Utf8Holder.Invoke(), password);
 byte[] salt = new byte[32];
-FileStream input = InstanceHolder46.Invoke(sourcePath, FileMode.Open);
-SingletonHolder37.Call(input, salt, 0, salt.Length);
-RijndaelManaged cipher = InstanceHolder613.Invoke();
-SharedHolder512.Call(cipher, 256);
-SharedHolder412.Call(cipher, 128);
-Rfc2898DeriveBytes keyDerivation = InstanceHolder58.Invoke(passwordBytes, salt, 50000);
-SharedHolder18.Call(cipher, SharedHolder273.Call(keyDerivation, SharedHolder032.Call(cipher) / 8));
-SharedHolder372.Call(cipher, SharedHolder273.Call(keyDerivation, SharedHolder463.Call(cipher) / 8));
-SharedHolder9.Call(cipher, PaddingMode.PKCS7);
+FileStream input = FileStreamHolder.Invoke(sourcePath, FileMode.Open);
+StreamReadHolder.Call(input, salt, 0, salt.Length);
+RijndaelManaged cipher = RijndaelHolder.Invoke();
+KeySizeHolder.Call(cipher, 256);
+BlockSizeHolder.Call(cipher, 128);
+Rfc2898DeriveBytes keyDerivation = KeyDerivationHolder.Invoke(passwordBytes, salt, 50000);
+KeyHolder.Call(cipher, DerivedBytesHolder.Call(keyDerivation, KeySizeHolder.Call(cipher) / 8));
+IVHolder.Call(cipher, DerivedBytesHolder.Call(keyDerivation, BlockSizeHolder.Call(cipher) / 8));
+PaddingHolder.Call(cipher, PaddingMode.PKCS7);
 CipherModeHolder.Call(cipher, CipherMode.CFB);
-CryptoStream cryptoStream = CryptoStreamHolder.Invoke(input, SharedHolder04.Call(cipher), CryptoStreamMode.Read);
+CryptoStream cryptoStream = CryptoStreamHolder.Invoke(input, DecryptorHolder.Call(cipher), CryptoStreamMode.Read);
 FileStream output;
-try { output = InstanceHolder46.Invoke(destinationPath, FileMode.Create); } catch { SharedHolder05.Call(input); throw; }
+try { output = FileStreamHolder.Invoke(destinationPath, FileMode.Create); } catch { CloseHolder.Call(input); throw; }
 int read;
 byte[] buffer = new byte[0x000100000];
 try
 {
-    while ((read = SingletonHolder37.Call(cryptoStream, buffer, 0, buffer.Length)) > 0)
+    while ((read = StreamReadHolder.Call(cryptoStream, buffer, 0, buffer.Length)) > 0)
     {
-        SharedHolder48.Call(output, buffer, 0, read);
+        StreamWriteHolder.Call(output, buffer, 0, read);
     }
 }
 catch (CryptographicException ex)
 {
-	MessageHolder.Invoke(InstanceHolder72.Invoke(ActionNameLookup.Get(3763), SharedHolder07.Call(ex)));
-	SharedHolder05.Call(output); InstanceHolder43.Invoke(destinationPath);
+	Console.WriteLine(String.Concat(ActionNameLookup.Get(3763), ExceptionMessageHolder.Call(ex)));
+	CloseHolder.Call(output); File.Delete(destinationPath);
 }
 catch (Exception ex)
 {
-	MessageHolder.Invoke(InstanceHolder72.Invoke(ActionNameLookup.Get(3824), SharedHolder07.Call(ex)));
-	SharedHolder05.Call(output); InstanceHolder43.Invoke(destinationPath);
+	Console.WriteLine(String.Concat(ActionNameLookup.Get(3824), ExceptionMessageHolder.Call(ex)));
+	CloseHolder.Call(output); File.Delete(destinationPath);
 }
-try { SharedHolder05.Call(cryptoStream);
-} catch (Exception ex) { MessageHolder.Invoke(InstanceHolder72.Invoke(ActionNameLookup.Get(3839), SharedHolder07.Call(ex))); } finally {
-SharedHolder05.Call(output);
-SharedHolder05.Call(input);
+try { CloseHolder.Call(cryptoStream);
+} catch (Exception ex) { Console.WriteLine(String.Concat(ActionNameLookup.Get(3839), ExceptionMessageHolder.Call(ex))); } finally {
+CloseHolder.Call(output);
+CloseHolder.Call(input);
 }
 }
 public static string ReadDesEncryptedText(string filePath, string key)
 {
 try
 {
-DESCryptoServiceProvider des = InstanceHolder483.Invoke();
-SharedHolder18.Call(des, TextEncoder.Call(InstanceHolder1.Invoke(), key));
-SharedHolder372.Call(des, TextEncoder.Call(InstanceHolder1.Invoke(), key));
+DESCryptoServiceProvider des = DesHolder.Invoke();
+KeyHolder.Call(des, TextEncoder.Call(AsciiHolder.Invoke(), key));
+IVHolder.Call(des, TextEncoder.Call(AsciiHolder.Invoke(), key));
 
-FileStream input = InstanceHolder282.Invoke(filePath, FileMode.Open, FileAccess.Read);
-ICryptoTransform decryptor = SharedHolder04.Call(des);
+FileStream input = FileStreamHolder.Invoke(filePath, FileMode.Open, FileAccess.Read);
+ICryptoTransform decryptor = DecryptorHolder.Call(des);
 CryptoStream cryptoStream = CryptoStreamHolder.Invoke(input, decryptor, CryptoStreamMode.Read);
 
-try { return SingletonHolder09.Call(InstanceHolder52.Invoke(cryptoStream)); } finally { SharedHolder05.Call(input); }
+try { return ReadToEndHolder.Call(StreamReaderHolder.Invoke(cryptoStream)); } finally { CloseHolder.Call(input); }
 }
 catch (Exception){}
 
@@ -177,20 +177,20 @@ return "";
 }
 public static string DecryptString(string text, string password)
 {
-RijndaelManaged cipher = InstanceHolder613.Invoke();
-MD5CryptoServiceProvider md5 = InstanceHolder563.Invoke();
+RijndaelManaged cipher = RijndaelHolder.Invoke();
+MD5CryptoServiceProvider md5 = Md5Holder.Invoke();
 string result = "";
 try
 {
 byte[] key = new byte[32];
-byte[] hash = SharedHolder28.Call(md5, TextEncoder.Call(InstanceHolder1.Invoke(), password));
-InstanceHolder9.Invoke(hash, 0, key, 0, 16);
-InstanceHolder9.Invoke(hash, 0, key, 15, 16);
-SharedHolder18.Call(cipher,key);
+byte[] hash = ComputeHashHolder.Call(md5, TextEncoder.Call(AsciiHolder.Invoke(), password));
+Array.Copy(hash, 0, key, 0, 16);
+Array.Copy(hash, 0, key, 15, 16);
+KeyHolder.Call(cipher,key);
 CipherModeHolder.Call(cipher, CipherMode.ECB);
-ICryptoTransform encryptor = SharedHolder04.Call(cipher);
-byte[] input = PlainBytesHolder.Invoke(text);
-result = SharedHolder32.Call(EncodingSource.Invoke(), SharedHolder41.Call(encryptor, input, 0, input.Length));
+ICryptoTransform decryptor = DecryptorHolder.Call(cipher);
+byte[] input = Convert.FromBase64String(text);
+result = TextDecoder.Call(Utf8Holder.Invoke(), TransformFinalBlockHolder.Call(decryptor, input, 0, input.Length));
 }
 catch(Exception) { }
 
@@ -198,20 +198,20 @@ return result;
 }
 public static string EncryptString(string text, string password)
 {
-RijndaelManaged cipher = InstanceHolder613.Invoke();
-MD5CryptoServiceProvider md5 = InstanceHolder563.Invoke();
+RijndaelManaged cipher = RijndaelHolder.Invoke();
+MD5CryptoServiceProvider md5 = Md5Holder.Invoke();
 string result = "";
 try
 {
 byte[] key = new byte[32];
-byte[] hash = SharedHolder28.Call(md5, TextEncoder.Call(InstanceHolder1.Invoke(), password));
-InstanceHolder9.Invoke(hash, 0, key, 0, 16);
-InstanceHolder9.Invoke(hash, 0, key, 15, 16);
-SharedHolder18.Call(cipher,key);
+byte[] hash = ComputeHashHolder.Call(md5, TextEncoder.Call(AsciiHolder.Invoke(), password));
+Array.Copy(hash, 0, key, 0, 16);
+Array.Copy(hash, 0, key, 15, 16);
+KeyHolder.Call(cipher,key);
 CipherModeHolder.Call(cipher, CipherMode.ECB);
-ICryptoTransform decryptor = DecryptorHolder.Call(cipher);
-byte[] input = TextEncoder.Call(EncodingSource.Invoke(), text);
-result = InstanceHolder29.Invoke(SharedHolder41.Call(decryptor, input, 0, input.Length));
+ICryptoTransform encryptor = EncryptorHolder.Call(cipher);
+byte[] input = TextEncoder.Call(Utf8Holder.Invoke(), text);
+result = Convert.ToBase64String(TransformFinalBlockHolder.Call(encryptor, input, 0, input.Length));
 }
 catch(Exception) { }
 
@@ -221,18 +221,18 @@ public static void WriteLog(string message)
 {
 try
 {
-StreamWriter writer = InstanceHolder18.Invoke(InstanceHolder72.Invoke(BytesFromText.Call(InstanceHolder403.Invoke()), ActionNameLookup.Get(3902)), true);
+StreamWriter writer = StreamWriterHolder.Invoke(String.Concat(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), ActionNameLookup.Get(3902)), true);
 try
 {
-DateTime now = InstanceHolder313.Invoke();
-SharedHolder562.Call(writer, UrlBuilder.Invoke(SingletonHolder44.Invoke(ref now, ActionNameLookup.Get(3917)), ActionNameLookup.Get(3956), message));
+DateTime now = NowHolder.Invoke();
+LineWriterHolder.Call(writer, String.Concat(DateTextHolder.Invoke(ref now, ActionNameLookup.Get(3917)), ActionNameLookup.Get(3956), message));
 FlushHolder.Call(writer);
-SharedHolder58.Call(writer);
+CloseHolder.Call(writer);
 }
 finally
 {
     if (writer != null)
-        SharedHolder132.Call(writer);
+        DisposeHolder.Call(writer);
 }
 }catch(Exception){}
 }
@@ -241,31 +241,31 @@ public static void LogError(string message)
 
 try
 {
-DateTime monthTime = InstanceHolder313.Invoke();
-DateTime dayTime = InstanceHolder313.Invoke();
-string logFolder = InstanceHolder113.Invoke(new[] { BytesFromText.Call(InstanceHolder403.Invoke()), ActionNameLookup.Get(3963), SingletonHolder44.Invoke(ref monthTime, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812), SingletonHolder44.Invoke(ref dayTime, ActionNameLookup.Get(3993)), ActionNameLookup.Get(1812) });
+DateTime monthTime = NowHolder.Invoke();
+DateTime dayTime = NowHolder.Invoke();
+string logFolder = String.Concat(new[] { BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), ActionNameLookup.Get(3963), DateTextHolder.Invoke(ref monthTime, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812), DateTextHolder.Invoke(ref dayTime, ActionNameLookup.Get(3993)), ActionNameLookup.Get(1812) });
 	
-if (!InstanceHolder56.Invoke(logFolder)) { SingletonHolder36.Invoke(logFolder); }
+if (!Directory.Exists(logFolder)) { Directory.CreateDirectory(logFolder); }
 	string folder = logFolder;
 	string prefix = (ActionNameLookup.Get(4010));
-	DateTime now = InstanceHolder313.Invoke();
-	StreamWriter writer = InstanceHolder18.Invoke(SingletonHolder12.Invoke(folder, prefix, SingletonHolder44.Invoke(ref now, ActionNameLookup.Get(3993)), ActionNameLookup.Get(4029)), true);
-	LineWriterHolder.Call(writer, SingletonHolder12.Invoke(InstanceHolder313.Invoke().ToString(), ActionNameLookup.Get(4038), message, ActionNameLookup.Get(4045)));
+	DateTime now = NowHolder.Invoke();
+	StreamWriter writer = StreamWriterHolder.Invoke(String.Concat(folder, prefix, DateTextHolder.Invoke(ref now, ActionNameLookup.Get(3993)), ActionNameLookup.Get(4029)), true);
+	LineWriterHolder.Call(writer, String.Concat(NowHolder.Invoke().ToString(), ActionNameLookup.Get(4038), message, ActionNameLookup.Get(4045)));
 	FlushHolder.Call(writer);
-	SharedHolder58.Call(writer);
+	CloseHolder.Call(writer);
 }
 catch (Exception ex)
 {
-	try { InstanceHolder462.Invoke(InstanceHolder72.Invoke(BytesFromText.Call(InstanceHolder403.Invoke()), ActionNameLookup.Get(4050)), InstanceHolder72.Invoke(ActionNameLookup.Get(4069), SharedHolder07.Call(ex))); }catch{}
+	try { File.AppendAllText(String.Concat(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), ActionNameLookup.Get(4050)), String.Concat(ActionNameLookup.Get(4069), ExceptionMessageHolder.Call(ex))); }catch{}
 }
 }
 public static bool CleanupOldBackups()
 {
-DateTime monthTime = InstanceHolder313.Invoke();
-DateTime dayTime = InstanceHolder313.Invoke();
-string folder = InstanceHolder113.Invoke(new[] { BytesFromText.Call(InstanceHolder403.Invoke()), ActionNameLookup.Get(3963), SingletonHolder44.Invoke(ref monthTime, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812), SingletonHolder44.Invoke(ref dayTime, ActionNameLookup.Get(3993)) });
-if (!InstanceHolder56.Invoke(folder)) { return true; }
-foreach (string entry in InstanceHolder532.Invoke(folder, ActionNameLookup.Get(4094)))
+DateTime monthTime = NowHolder.Invoke();
+DateTime dayTime = NowHolder.Invoke();
+string folder = String.Concat(new[] { BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), ActionNameLookup.Get(3963), DateTextHolder.Invoke(ref monthTime, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812), DateTextHolder.Invoke(ref dayTime, ActionNameLookup.Get(3993)) });
+if (!Directory.Exists(folder)) { return true; }
+foreach (string entry in Directory.GetFiles(folder, ActionNameLookup.Get(4094)))
 {
   try
   {
@@ -275,42 +275,42 @@ foreach (string entry in InstanceHolder532.Invoke(folder, ActionNameLookup.Get(4
   if (nameParts.Length > 1)
   {
     double days = (7);
-    DateTime today = InstanceHolder313.Invoke();
+    DateTime today = NowHolder.Invoke();
     today = DateHolder.Invoke(ref today);
-    DateTime cutoff = InstanceHolder562.Invoke(ref today, -days);
+    DateTime cutoff = AddDaysHolder.Invoke(ref today, -days);
     DateTime monthDay;
-    if (InstanceHolder183.Invoke(SingletonHolder44.Invoke(ref cutoff, ActionNameLookup.Get(4105)), ActionNameLookup.Get(4110)))
+    if (TextEqualsHolder.Invoke(DateTextHolder.Invoke(ref cutoff, ActionNameLookup.Get(4105)), ActionNameLookup.Get(4110)))
     {
-        monthDay = InstanceHolder562.Invoke(ref cutoff, -1d);
+        monthDay = AddDaysHolder.Invoke(ref cutoff, -1d);
     }
     else
     {
         monthDay = cutoff;
     }
-	DateTime cutoffDate = InstanceHolder592.Invoke(SingletonHolder44.Invoke(ref cutoff, ActionNameLookup.Get(3993)), ActionNameLookup.Get(3993), SingletonHolder07.Invoke());
-    string monthFolderPath = (SingletonHolder12.Invoke(BytesFromText.Call(InstanceHolder403.Invoke()), ActionNameLookup.Get(3963), SingletonHolder44.Invoke(ref monthDay, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812)));
+	DateTime cutoffDate = DateTime.ParseExact(DateTextHolder.Invoke(ref cutoff, ActionNameLookup.Get(3993)), ActionNameLookup.Get(3993), InvariantCultureHolder.Invoke());
+    string monthFolderPath = (String.Concat(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), ActionNameLookup.Get(3963), DateTextHolder.Invoke(ref monthDay, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812)));
 
-    DirectoryInfo monthFolder = InstanceHolder533.Invoke(monthFolderPath);
+    DirectoryInfo monthFolder = DirectoryInfoHolder.Invoke(monthFolderPath);
     
-    foreach (DirectoryInfo dir in SharedHolder092.Call(monthFolder))
+    foreach (DirectoryInfo dir in SubdirectoriesHolder.Call(monthFolder))
     {
-    	if (InstanceHolder493.Invoke(InstanceHolder592.Invoke(DirectoryNameHolder.Call(dir), ActionNameLookup.Get(3993), SingletonHolder07.Invoke()), cutoffDate))
+    	if (EarlierHolder.Invoke(DateTime.ParseExact(DirectoryNameHolder.Call(dir), ActionNameLookup.Get(3993), InvariantCultureHolder.Invoke()), cutoffDate))
     	{
-    		InstanceHolder31.Invoke(InstanceHolder72.Invoke(monthFolderPath, DirectoryNameHolder.Call(dir)), true);
+    		Directory.Delete(String.Concat(monthFolderPath, DirectoryNameHolder.Call(dir)), true);
     	}
 
-    	if (SharedHolder092.Call(monthFolder).Count() == 0)
+    	if (SubdirectoriesHolder.Call(monthFolder).Count() == 0)
     	{
-    		InstanceHolder31.Invoke(monthFolderPath, true);
+    		Directory.Delete(monthFolderPath, true);
     	}
     }
   }
   else
   {
-    InstanceHolder43.Invoke(UrlBuilder.Invoke(folder, ActionNameLookup.Get(1812), pathParts[pathParts.Length - 1]));
+    File.Delete(String.Concat(folder, ActionNameLookup.Get(1812), pathParts[pathParts.Length - 1]));
   }
 
-  }catch(Exception ex) { LogError(InstanceHolder72.Invoke(ActionNameLookup.Get(4115), SharedHolder07.Call(ex))); }
+  }catch(Exception ex) { LogError(String.Concat(ActionNameLookup.Get(4115), ExceptionMessageHolder.Call(ex))); }
 }
 
 return true;
