@@ -22,10 +22,10 @@ namespace RegInfo
         public static bool PingServerSystem()
         {
             bool result;
-            Ping HostSystem = new Ping();
+            Ping ping = new Ping();
             try
             {
-                if (HostSystem.Send("www.licserver.example").Status == IPStatus.Success)
+                if (ping.Send("www.licserver.example").Status == IPStatus.Success)
                 {
                     result = true;
                     return result;
@@ -35,13 +35,12 @@ namespace RegInfo
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 result = false;
                 ProjectData.ClearProjectError();
             }
             finally
             {
-                HostSystem.Dispose();
+                ping.Dispose();
             }
             return result;
         }
@@ -54,36 +53,35 @@ namespace RegInfo
             IEnumerator enumerator = default(IEnumerator);
             bool result;
             bool flagExist = false;
-            string fn = path + "\\Setting\\proxySetting.xml";
-            string fn1 = path + "\\Setting\\proxySettingNew.xml";
+            string oldFile = path + "\\Setting\\proxySetting.xml";
+            string newFile = path + "\\Setting\\proxySettingNew.xml";
             try
             {
-                if (File.Exists(fn1))
+                if (File.Exists(newFile))
                 {
-                    XmlDocument xmldc1 = new XmlDocument();
+                    XmlDocument newDocument = new XmlDocument();
                     // A null resolver stops the document from fetching external resources while
                     // loading.
-                    xmldc1.XmlResolver = null;
-                    xmldc1.Load(fn1);
-                    XmlNodeList xn1 = xmldc1.SelectNodes("root/Proxy");
+                    newDocument.XmlResolver = null;
+                    newDocument.Load(newFile);
+                    XmlNodeList proxyNodes = newDocument.SelectNodes("root/Proxy");
                     try
                     {
-                        enumerator = xn1.GetEnumerator();
+                        enumerator = proxyNodes.GetEnumerator();
                         // Each Proxy entry is tried in turn with a test download. The first entry
                         // that works is returned with its values still set.
                         while (enumerator.MoveNext())
                         {
-                            XmlNode xxn1 = (XmlNode)enumerator.Current;
+                            XmlNode proxyNode = (XmlNode)enumerator.Current;
                             try
                             {
                                 // A missing child node throws NullReferenceException, which leaves
                                 // the value empty or zero instead of aborting the whole entry.
-                                name = xxn1.SelectSingleNode("name").InnerXml;
+                                name = proxyNode.SelectSingleNode("name").InnerXml;
                             }
                             catch (Exception ex)
                             {
                                 ProjectData.SetProjectError(ex);
-                                Exception ex2 = ex;
                                 name = "";
                                 ProjectData.ClearProjectError();
                             }
@@ -91,34 +89,31 @@ namespace RegInfo
                             {
                                 // Val returns 0 for non-numeric text, so such an entry skips the
                                 // download below.
-                                port = (int)Math.Round(Conversion.Val(xxn1.SelectSingleNode("port").InnerXml));
+                                port = (int)Math.Round(Conversion.Val(proxyNode.SelectSingleNode("port").InnerXml));
                             }
-                            catch (Exception ex3)
+                            catch (Exception ex)
                             {
-                                ProjectData.SetProjectError(ex3);
-                                Exception ex4 = ex3;
+                                ProjectData.SetProjectError(ex);
                                 port = 0;
                                 ProjectData.ClearProjectError();
                             }
                             try
                             {
-                                uname = xxn1.SelectSingleNode("username").InnerXml;
+                                uname = proxyNode.SelectSingleNode("username").InnerXml;
                             }
-                            catch (Exception ex5)
+                            catch (Exception ex)
                             {
-                                ProjectData.SetProjectError(ex5);
-                                Exception ex6 = ex5;
+                                ProjectData.SetProjectError(ex);
                                 uname = "";
                                 ProjectData.ClearProjectError();
                             }
                             try
                             {
-                                pwd = xxn1.SelectSingleNode("password").InnerXml;
+                                pwd = proxyNode.SelectSingleNode("password").InnerXml;
                             }
-                            catch (Exception ex7)
+                            catch (Exception ex)
                             {
-                                ProjectData.SetProjectError(ex7);
-                                Exception ex8 = ex7;
+                                ProjectData.SetProjectError(ex);
                                 pwd = "";
                                 ProjectData.ClearProjectError();
                             }
@@ -134,10 +129,9 @@ namespace RegInfo
                                 {
                                     File.Delete(Application.StartupPath + "\\Temp\\CheckNet.xml");
                                 }
-                                catch (Exception ex9)
+                                catch (Exception ex)
                                 {
-                                    ProjectData.SetProjectError(ex9);
-                                    Exception ex10 = ex9;
+                                    ProjectData.SetProjectError(ex);
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -156,19 +150,17 @@ namespace RegInfo
                                         webClient.Dispose();
                                         webClient = null;
                                     }
-                                    catch (Exception ex11)
+                                    catch (Exception ex)
                                     {
                                         webClient.Dispose();
-                                        ProjectData.SetProjectError(ex11);
-                                        Exception ex12 = ex11;
+                                        ProjectData.SetProjectError(ex);
                                         ProjectData.ClearProjectError();
                                     }
                                 }
                             }
-                            catch (Exception ex13)
+                            catch (Exception ex)
                             {
-                                ProjectData.SetProjectError(ex13);
-                                Exception ex14 = ex13;
+                                ProjectData.SetProjectError(ex);
                                 ProjectData.ClearProjectError();
                             }
                             // On Windows the forward-slash form refers to the same file written
@@ -195,54 +187,50 @@ namespace RegInfo
                         }
                     }
                 }
-                else if (File.Exists(fn))
+                else if (File.Exists(oldFile))
                 {
                     // The older file holds a single proxy under root. It counts as found once
                     // loaded, without any download test or check of its values.
-                    XmlDocument xmldc = new XmlDocument();
-                    xmldc.XmlResolver = null;
-                    xmldc.Load(fn);
+                    XmlDocument oldDocument = new XmlDocument();
+                    oldDocument.XmlResolver = null;
+                    oldDocument.Load(oldFile);
                     try
                     {
-                        name = xmldc.SelectSingleNode("root/name").InnerXml;
+                        name = oldDocument.SelectSingleNode("root/name").InnerXml;
                     }
-                    catch (Exception ex15)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex15);
-                        Exception ex16 = ex15;
+                        ProjectData.SetProjectError(ex);
                         name = "";
                         ProjectData.ClearProjectError();
                     }
                     try
                     {
-                        port = (int)Math.Round(Conversion.Val(xmldc.SelectSingleNode("root/port").InnerXml));
+                        port = (int)Math.Round(Conversion.Val(oldDocument.SelectSingleNode("root/port").InnerXml));
                     }
-                    catch (Exception ex17)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex17);
-                        Exception ex18 = ex17;
+                        ProjectData.SetProjectError(ex);
                         port = 0;
                         ProjectData.ClearProjectError();
                     }
                     try
                     {
-                        uname = xmldc.SelectSingleNode("root/username").InnerXml;
+                        uname = oldDocument.SelectSingleNode("root/username").InnerXml;
                     }
-                    catch (Exception ex19)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex19);
-                        Exception ex20 = ex19;
+                        ProjectData.SetProjectError(ex);
                         uname = "";
                         ProjectData.ClearProjectError();
                     }
                     try
                     {
-                        pwd = xmldc.SelectSingleNode("root/password").InnerXml;
+                        pwd = oldDocument.SelectSingleNode("root/password").InnerXml;
                     }
-                    catch (Exception ex21)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex21);
-                        Exception ex22 = ex21;
+                        ProjectData.SetProjectError(ex);
                         pwd = "";
                         ProjectData.ClearProjectError();
                     }
@@ -257,12 +245,11 @@ namespace RegInfo
                     pwd = "";
                 }
             }
-            catch (Exception ex23)
+            catch (Exception ex)
             {
                 // An error outside the per-field handlers, such as malformed XML, returns whatever
                 // flagExist held at that point.
-                ProjectData.SetProjectError(ex23);
-                Exception ex24 = ex23;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
             result = flagExist;
@@ -303,7 +290,6 @@ namespace RegInfo
                         catch (Exception ex)
                         {
                             ProjectData.SetProjectError(ex);
-                            Exception ex2 = ex;
                             ProjectData.ClearProjectError();
                         }
                     }
@@ -319,10 +305,9 @@ namespace RegInfo
                             webClient.Proxy = myProxy;
                         }
                     }
-                    catch (Exception ex3)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex3);
-                        Exception ex4 = ex3;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                     try
@@ -333,11 +318,10 @@ namespace RegInfo
                         webClient.Dispose();
                         webClient = null;
                     }
-                    catch (Exception ex5)
+                    catch (Exception ex)
                     {
                         webClient.Dispose();
-                        ProjectData.SetProjectError(ex5);
-                        Exception ex6 = ex5;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                     GC.Collect();
@@ -346,11 +330,10 @@ namespace RegInfo
                         result = true;
                     }
                 }
-                catch (Exception ex7)
+                catch (Exception ex)
                 {
                     // Any unexpected error in the fallback path reports no connection.
-                    ProjectData.SetProjectError(ex7);
-                    Exception ex8 = ex7;
+                    ProjectData.SetProjectError(ex);
                     result = false;
                     ProjectData.ClearProjectError();
                 }

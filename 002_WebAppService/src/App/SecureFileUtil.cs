@@ -47,7 +47,7 @@ if (File.Exists(String.Concat(sourceFolder, ActionNameLookup.Get(3542))))
 	if (File.Exists(String.Concat(tempFolder, ActionNameLookup.Get(3584))))
 		result = File.ReadAllText(String.Concat(tempFolder, ActionNameLookup.Get(3584)));
 
-	for (; Directory.Exists(tempFolder);)
+	while (Directory.Exists(tempFolder))
 	{
 		try
 		{
@@ -95,7 +95,7 @@ if (File.Exists(String.Concat(sourceFolder, ActionNameLookup.Get(3686))))
 	if (File.Exists(String.Concat(tempFolder, ActionNameLookup.Get(3584))))
 		result = File.ReadAllText(String.Concat(tempFolder, ActionNameLookup.Get(3584)));
 
-	for (; Directory.Exists(tempFolder);)
+	while (Directory.Exists(tempFolder))
 	{
 		try
 		{
@@ -246,10 +246,9 @@ DateTime dayTime = NowHolder.Invoke();
 string logFolder = String.Concat(new[] { BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), ActionNameLookup.Get(3963), DateTextHolder.Invoke(ref monthTime, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812), DateTextHolder.Invoke(ref dayTime, ActionNameLookup.Get(3993)), ActionNameLookup.Get(1812) });
 	
 if (!Directory.Exists(logFolder)) { Directory.CreateDirectory(logFolder); }
-	string folder = logFolder;
 	string prefix = (ActionNameLookup.Get(4010));
 	DateTime now = NowHolder.Invoke();
-	StreamWriter writer = StreamWriterHolder.Invoke(String.Concat(folder, prefix, DateTextHolder.Invoke(ref now, ActionNameLookup.Get(3993)), ActionNameLookup.Get(4029)), true);
+	StreamWriter writer = StreamWriterHolder.Invoke(String.Concat(logFolder, prefix, DateTextHolder.Invoke(ref now, ActionNameLookup.Get(3993)), ActionNameLookup.Get(4029)), true);
 	LineWriterHolder.Call(writer, String.Concat(NowHolder.Invoke().ToString(), ActionNameLookup.Get(4038), message, ActionNameLookup.Get(4045)));
 	FlushHolder.Call(writer);
 	CloseHolder.Call(writer);
