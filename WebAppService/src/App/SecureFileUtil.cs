@@ -287,7 +287,7 @@ foreach (string entry in Directory.GetFiles(folder, ActionNameLookup.Get(4094)))
         monthDay = cutoff;
     }
 	DateTime cutoffDate = DateTime.ParseExact(DateTextHolder.Invoke(ref cutoff, ActionNameLookup.Get(3993)), ActionNameLookup.Get(3993), InvariantCultureHolder.Invoke());
-    string monthFolderPath = (String.Concat(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), ActionNameLookup.Get(3963), DateTextHolder.Invoke(ref monthDay, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812)));
+    string monthFolderPath = String.Concat(BaseDirectoryHolder.Call(CurrentDomainHolder.Invoke()), ActionNameLookup.Get(3963), DateTextHolder.Invoke(ref monthDay, ActionNameLookup.Get(3984)), ActionNameLookup.Get(1812));
 
     DirectoryInfo monthFolder = DirectoryInfoHolder.Invoke(monthFolderPath);
     
